@@ -20,10 +20,6 @@ namespace Wellenor.series709mm
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
-        public series709mmPlugin()
-        {
-        }
-
         /// <summary>
         /// Loading starts from Awake, which the BepInDependency ordering runs after OtherLoader has
         /// loaded.
